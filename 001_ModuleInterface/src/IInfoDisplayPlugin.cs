@@ -1,5 +1,3 @@
-using GlobalPublic.ParameterDynamic;
-
 namespace ModuleInterface
 {
     /// <summary>

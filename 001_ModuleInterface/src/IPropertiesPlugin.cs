@@ -1,4 +1,3 @@
-using GlobalPublic.ParameterDynamic;
 using System.Windows.Forms;
 
 namespace ModuleInterface

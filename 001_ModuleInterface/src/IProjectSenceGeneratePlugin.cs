@@ -1,0 +1,9 @@
+namespace ModuleInterface
+{
+    /// <summary>
+    /// 工程画面生成器
+    /// </summary>
+    public interface IProjectSenceGeneratePlugin
+    {
+    }
+}
