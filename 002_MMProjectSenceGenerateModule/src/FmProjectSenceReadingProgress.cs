@@ -37,6 +37,7 @@ namespace MMProjectSenceGenerateModule
         }
         #endregion
         string projectPath = "";
+        bool loaded = false;
         private System.ComponentModel.IContainer components;
         DUIProgressBar pb = new DUIProgressBar();
         DUILabel label = new DUILabel();
@@ -87,6 +88,7 @@ namespace MMProjectSenceGenerateModule
                         }
 
                         MainCreator.Instance.Reload();
+                        loaded = true;
                     }
                     catch(Exception ex)
                     {
@@ -130,8 +132,9 @@ namespace MMProjectSenceGenerateModule
             if (Path.GetExtension(sencePath).ToLower() == ".mmtool".ToLower())
             {
                 this.projectPath = sencePath;
+                this.loaded = false;
                 instance.ShowDialog();
-                return true;
+                return this.loaded;
             }
 
             return false;
