@@ -76,9 +76,9 @@ namespace ModuleInterface
         /// <summary>
         /// 移动画面位置
         /// </summary>
-        /// <param name="formIndex"></param>
+        /// <param name="fromIndex"></param>
         /// <param name="toIndex"></param>
-        void MoveSence(int formIndex, int toIndex);
+        void MoveSence(int fromIndex, int toIndex);
 
         /// <summary>
         /// 刷新画面缩略图

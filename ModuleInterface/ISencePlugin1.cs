@@ -65,9 +65,9 @@ namespace ModuleInterface
         /// <summary>
         /// 移动画面位置
         /// </summary>
-        /// <param name="formIndex"></param>
+        /// <param name="fromIndex"></param>
         /// <param name="toIndex"></param>
-        void MoveSence(int formIndex, int toIndex);
+        void MoveSence(int fromIndex, int toIndex);
 
         /// <summary>
         /// 画面加载

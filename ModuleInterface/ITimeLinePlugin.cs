@@ -100,9 +100,9 @@ namespace ModuleInterface
         /// <summary>
         /// 移动素材位置
         /// </summary>
-        /// <param name="formIndex"></param>
+        /// <param name="fromIndex"></param>
         /// <param name="toIndex"></param>
-        void MoveMaterial(int formIndex, int toIndex);
+        void MoveMaterial(int fromIndex, int toIndex);
 
         /// <summary>
         /// 当前帧索引
