@@ -129,7 +129,7 @@ namespace MMProjectSenceGenerateModule
 
         public bool OpenSence(string sencePath)
         {
-            if (Path.GetExtension(sencePath).ToLower() == ".mmtool".ToLower())
+            if (Path.GetExtension(sencePath).ToLower() == ".mmtool")
             {
                 this.projectPath = sencePath;
                 this.loaded = false;
